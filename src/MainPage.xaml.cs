@@ -26,10 +26,15 @@ namespace CalculIMC
 				lblError.TextColor = Color.Red;
 				return;
 			}
-			// Invariant culture makes the dot the decimal mark on every device; a comma is not
-			// read as one.
-			double x = Convert.ToDouble(ediTaille.Text, System.Globalization.CultureInfo.InvariantCulture);
-			double y = Convert.ToDouble(ediPoid.Text, System.Globalization.CultureInfo.InvariantCulture);
+			// Invariant culture makes the dot the decimal mark on every device; a comma, or any text
+			// that is not a number, shows an error.
+			double x, y;
+			if (!double.TryParse(ediTaille.Text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out x)
+				|| !double.TryParse(ediPoid.Text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out y))
+			{
+				lblError.Text = "Les deux champs doivent être des nombres (point décimal).";
+				return;
+			}
 			// Example: 70 kg at 1.75 m gives 70 / 3.0625 ≈ 22.86.
 			double IMC = y / (x * x);
 			string a = "";

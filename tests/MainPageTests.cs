@@ -29,6 +29,16 @@ namespace CalculIMC
 		}
 
 		[Theory]
+		[InlineData("abc", "70")]
+		[InlineData("1,75", "70")]
+		public void ChampNonNumeriqueDonneErreur(params string[] champs)
+		{
+			var page = Program.Calculer(champs);
+			Assert.Equal("Les deux champs doivent être des nombres (point décimal).", Texte(page, "lblError"));
+			Assert.Equal("", Texte(page, "Res"));
+		}
+
+		[Theory]
 		[InlineData("18.4", "Insuffisance pondérale (maigreur)")]
 		[InlineData("18.5", "Corpulence normale")]
 		[InlineData("25", "Surpoids")]
