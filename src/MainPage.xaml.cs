@@ -28,15 +28,15 @@ namespace CalculIMC
 			}
 			// Invariant culture makes the dot the decimal mark on every device; a comma, or any text
 			// that is not a number, shows an error.
-			double x, y;
-			if (!double.TryParse(ediTaille.Text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out x)
-				|| !double.TryParse(ediPoid.Text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out y))
+			double valeurTaille, valeurPoids;
+			if (!double.TryParse(ediTaille.Text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out valeurTaille)
+				|| !double.TryParse(ediPoid.Text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out valeurPoids))
 			{
 				lblError.Text = "Les deux champs doivent être des nombres (point décimal).";
 				return;
 			}
 			// Example: 70 kg at 1.75 m gives 70 / 3.0625 ≈ 22.86.
-			double IMC = y / (x * x);
+			double IMC = valeurPoids / (valeurTaille * valeurTaille);
 			string a = "";
 
 			R.Text = IMC.ToString();
